@@ -65,8 +65,7 @@ namespace TimecheckReportSchedular.Reports
         public virtual string GetCustomizedCacheKey(RequestContext request)
         {
             // Always null, so the request never changes the cache key.
-            string key = null;
-            return key;
+            return null;
         }
     }
 }
